@@ -46,4 +46,28 @@ namespace SIGPLUSLib
 
     [System.Runtime.InteropServices.ComVisible(false)]
     public delegate void _DSigPlusEvents_PenPointEventHandler();
+
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _DSigPlusEvents_SinkHelper : _DSigPlusEvents
+    {
+        public event _DSigPlusEvents_TabletTimerEventEventHandler TabletTimerEvent;
+
+        public event _DSigPlusEvents_PenDownEventHandler PenDown;
+
+        public event _DSigPlusEvents_PenUpEventHandler PenUp;
+
+        public event _DSigPlusEvents_ClickedEventHandler Clicked;
+
+        public event _DSigPlusEvents_PenPointEventHandler PenPoint;
+
+        void _DSigPlusEvents.TabletTimerEvent() => TabletTimerEvent?.Invoke();
+
+        void _DSigPlusEvents.PenDown() => PenDown?.Invoke();
+
+        void _DSigPlusEvents.PenUp() => PenUp?.Invoke();
+
+        void _DSigPlusEvents.Clicked() => Clicked?.Invoke();
+
+        void _DSigPlusEvents.PenPoint() => PenPoint?.Invoke();
+    }
 }
